@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Media;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace WPFControlLibrary
+{
+    /// <summary>
+    /// WpfFishEye.xaml 的交互逻辑
+    /// </summary>
+    public partial class WpfFishEye : UserControl
+    {
+        FishEyePanel fishEyePanel;
+
+        public WpfFishEye()
+        {
+            InitializeComponent();
+        }
+        
+        private void FishEye_Loaded(object sender, RoutedEventArgs e)
+        {
+            fishEyePanel = (FishEyePanel)sender;
+        }
+
+        public event FishEyeEvent FishEyeClickEvent;
+
+        private void buttonClick(object sender, RoutedEventArgs e)
+        {
+            Button btn = (Button)sender;
+            // The item template sets each button's content to an Image.
+            Image img = (Image)btn.Content;
+            ImageSource imgsource = img.Source;
+            string fileName = imgsource.ToString();
+            // With no '/', LastIndexOf returns -1, so the name starts at index 0.
+            int lastNum = fileName.LastIndexOf('/') + 1;
+            // Drops a four-character extension such as ".jpg": for ".../cat.jpg", Substring keeps
+            // 7 - 4 characters and gives "cat".
+            string name = fileName.Substring(lastNum, fileName.Length - lastNum - ".jpg".Length);
+
+            FishEyeEventArgs myEventArgs = new FishEyeEventArgs(name);
+            if (FishEyeClickEvent != null)
+                FishEyeClickEvent(sender, myEventArgs);
+        }
+    }
+}
