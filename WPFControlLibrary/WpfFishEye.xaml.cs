@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Windows.Media;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -30,8 +28,7 @@ namespace WPFControlLibrary
             Button btn = (Button)sender;
             // The item template sets each button's content to an Image.
             Image img = (Image)btn.Content;
-            ImageSource imgsource = img.Source;
-            string fileName = imgsource.ToString();
+            string fileName = img.Source.ToString();
             // With no '/', LastIndexOf returns -1, so the name starts at index 0.
             int lastNum = fileName.LastIndexOf('/') + 1;
             // Drops a four-character extension such as ".jpg": for ".../cat.jpg", Substring keeps
