@@ -30,10 +30,10 @@ namespace WPFControlLibrary
             Image img = (Image)btn.Content;
             string fileName = img.Source.ToString();
             // With no '/', LastIndexOf returns -1, so the name starts at index 0.
-            int lastNum = fileName.LastIndexOf('/') + 1;
+            int nameStart = fileName.LastIndexOf('/') + 1;
             // Drops a four-character extension such as ".jpg": for ".../cat.jpg", Substring keeps
             // 7 - 4 characters and gives "cat".
-            string name = fileName.Substring(lastNum, fileName.Length - lastNum - ".jpg".Length);
+            string name = fileName.Substring(nameStart, fileName.Length - nameStart - ".jpg".Length);
 
             FishEyeEventArgs myEventArgs = new FishEyeEventArgs(name);
             if (FishEyeClickEvent != null)
